@@ -71,13 +71,13 @@ namespace AxLTRASTERCONVIEWLib
 		/// </summary>
 		public virtual void DblClick()
 		{
-			System.EventArgs e = new System.EventArgs();
+			EventArgs e = new EventArgs();
 			parent.RaiseOnDblClick(parent, e);
 		}
 
 		public virtual void Click()
 		{
-			System.EventArgs e = new System.EventArgs();
+			EventArgs e = new EventArgs();
 			parent.RaiseOnClickEvent(parent, e);
 		}
 
@@ -89,7 +89,7 @@ namespace AxLTRASTERCONVIEWLib
 
 		public virtual void Resize()
 		{
-			System.EventArgs e = new System.EventArgs();
+			EventArgs e = new EventArgs();
 			parent.RaiseOnResizeEvent(parent, e);
 		}
 	}
